@@ -1,0 +1,90 @@
+using Android.App;
+using Android.Widget;
+using Android.OS;
+using SelfDefence.Activities;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Content.Res;
+using Android.Net;
+using Android.Gms.Ads;
+using Android.Gms.Ads.Formats;
+using System;
+
+namespace SelfDefence
+{
+    [Activity(Label = "@string/app_name", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+    public class MainActivity : Activity
+    {
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            Utility.loadlist();
+
+            // Set our view from the "main" layout resource
+            SetContentView(Resource.Layout.Main);
+            ActionBar.Hide();
+            TextView btnstart = FindViewById<TextView>(Resource.Id.btnstart);
+            TextView btnmore = FindViewById<TextView>(Resource.Id.btnmore);
+            TextView btnFeedback = FindViewById<TextView>(Resource.Id.btnFeedback);
+            btnstart.Click += (e, s) => {
+                if (Utility.imagelist.Count != 0 && Utility.imagelist != null)
+                {
+                    StartActivity(typeof(ImageActivity));
+                }
+                else
+                {
+                    Utility.loadlist();
+                }
+            };
+
+
+            btnFeedback.Click += (e, s) => {
+                shareTextUrl();
+            };
+
+            btnmore.Click += (e, s) => {
+                string appPackageName = "https://play.google.com/store/apps/details?id=" + PackageName;
+                LaunchApp(appPackageName);
+            };
+
+            Utility.LoadInterestitial(this);
+
+        }
+
+        private void shareTextUrl()
+        {
+            string telco = "Download amazing app for Seld Defence App : ";
+            Intent sendIntent = new Intent();
+            sendIntent.SetAction(Intent.ActionSend);
+            sendIntent.SetType("text/plain");
+            sendIntent.PutExtra(Intent.ExtraText, telco + "https://play.google.com/store/apps/details?id=" + PackageName);
+            StartActivity(Intent.CreateChooser(sendIntent, "Share link!"));
+        }
+
+        public Task<bool> LaunchApp(string uri)
+        {
+            bool flag = false;
+            try
+            {
+                Android.Net.Uri uri1 = Android.Net.Uri.Parse((uri).ToString());
+                Intent intent = new Intent(Intent.ActionView, uri1);
+                StartActivity(intent);
+                flag = true;
+            }
+            catch (ActivityNotFoundException)
+            {
+                flag = false;
+            }
+            return Task.FromResult(flag);
+        }
+
+
+        public override void OnBackPressed()
+        {
+            FinishAffinity();
+        }
+
+
+    }
+}
