@@ -12,7 +12,7 @@ using System;
 
 namespace SelfDefence
 {
-    [Activity(Label = "@string/app_name", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
+    [Activity(Label = "@string/app_name", MainLauncher = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class MainActivity : Activity
     {
 
@@ -54,7 +54,7 @@ namespace SelfDefence
 
         private void shareTextUrl()
         {
-            string telco = "Download amazing app for Seld Defence App : ";
+            string telco = "Download amazing app for Self Defence App : ";
             Intent sendIntent = new Intent();
             sendIntent.SetAction(Intent.ActionSend);
             sendIntent.SetType("text/plain");

@@ -1116,6 +1116,12 @@ namespace SelfDefence {
 			
 			public const int auto = 2131361798;
 			
+			public const int btnFeedback = 2131361815;
+			
+			public const int btnmore = 2131361816;
+			
+			public const int btnstart = 2131361817;
+			
 			public const int dark = 2131361799;
 			
 			public const int icon_only = 2131361795;
@@ -1183,6 +1189,8 @@ namespace SelfDefence {
 			public const int GridView = 2130903041;
 			
 			public const int ImageView = 2130903042;
+			
+			public const int Main = 2130903045;
 			
 			public const int SwipeViewLayout = 2130903043;
 			
