@@ -63,8 +63,9 @@ namespace Android.Widget
 
         public void SetImageResource(int resId)
         {
-            string name = Resources.Name(Context.GetType().Assembly, "Drawable", resId);
-            Resources.Open(Context.GetType().Assembly, $"Resources/drawable/{name}.png").Dispose();
+            System.Reflection.Assembly app = Context.GetType().Assembly;
+            string name = Resources.Name(app, "Drawable", resId);
+            Resources.Open(app, $"Resources/drawable/{name}.png").Dispose();
             DrawableName = name;
         }
     }
