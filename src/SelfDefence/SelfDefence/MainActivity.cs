@@ -27,7 +27,7 @@ namespace SelfDefence
             TextView btnstart = FindViewById<TextView>(Resource.Id.btnstart);
             TextView btnmore = FindViewById<TextView>(Resource.Id.btnmore);
             TextView btnFeedback = FindViewById<TextView>(Resource.Id.btnFeedback);
-            btnstart.Click += (e, s) => {
+            btnstart.Click += (sender, e) => {
                 if (Utility.imagelist.Count != 0 && Utility.imagelist != null)
                 {
                     StartActivity(typeof(ImageActivity));
@@ -39,13 +39,13 @@ namespace SelfDefence
             };
 
 
-            btnFeedback.Click += (e, s) => {
+            btnFeedback.Click += (sender, e) => {
                 shareTextUrl();
             };
 
-            btnmore.Click += (e, s) => {
-                string appPackageName = "https://play.google.com/store/apps/details?id=" + PackageName;
-                LaunchApp(appPackageName);
+            btnmore.Click += (sender, e) => {
+                string storeUrl = "https://play.google.com/store/apps/details?id=" + PackageName;
+                LaunchApp(storeUrl);
             };
 
             Utility.LoadInterestitial(this);
@@ -54,29 +54,29 @@ namespace SelfDefence
 
         private void shareTextUrl()
         {
-            string telco = "Download amazing app for Self Defence App : ";
+            string shareText = "Download amazing app for Self Defence App : ";
             Intent sendIntent = new Intent();
             sendIntent.SetAction(Intent.ActionSend);
             sendIntent.SetType("text/plain");
-            sendIntent.PutExtra(Intent.ExtraText, telco + "https://play.google.com/store/apps/details?id=" + PackageName);
+            sendIntent.PutExtra(Intent.ExtraText, shareText + "https://play.google.com/store/apps/details?id=" + PackageName);
             StartActivity(Intent.CreateChooser(sendIntent, "Share link!"));
         }
 
         public Task<bool> LaunchApp(string uri)
         {
-            bool flag = false;
+            bool launched = false;
             try
             {
                 Android.Net.Uri uri1 = Android.Net.Uri.Parse((uri).ToString());
                 Intent intent = new Intent(Intent.ActionView, uri1);
                 StartActivity(intent);
-                flag = true;
+                launched = true;
             }
             catch (ActivityNotFoundException)
             {
-                flag = false;
+                launched = false;
             }
-            return Task.FromResult(flag);
+            return Task.FromResult(launched);
         }
 
 
