@@ -24,15 +24,13 @@ namespace SelfDefence
 
         public static InterstitialAd CustomBuild(this InterstitialAd ad)
         {
-            AdRequest.Builder requestBuilder2 = new AdRequest.Builder();
-            ad.LoadAd(requestBuilder2.Build());
+            ad.LoadAd(new AdRequest.Builder().Build());
             return ad;                    
         }
 
         public static AdView CustomBuild(this AdView ad)
         {
-            AdRequest.Builder requestBuilder2 = new AdRequest.Builder();
-            ad.LoadAd(requestBuilder2.Build());
+            ad.LoadAd(new AdRequest.Builder().Build());
             return ad;
         }
 

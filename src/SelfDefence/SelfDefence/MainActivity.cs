@@ -67,8 +67,7 @@ namespace SelfDefence
             bool launched = false;
             try
             {
-                Android.Net.Uri uri1 = Android.Net.Uri.Parse((uri).ToString());
-                Intent intent = new Intent(Intent.ActionView, uri1);
+                Intent intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri));
                 StartActivity(intent);
                 launched = true;
             }
